@@ -11,8 +11,7 @@ namespace OMSClient.Common {
         private static string GetSha256Checksum(string filePath) {
             string result;
             using (FileStream fileStream = File.OpenRead(filePath)) {
-                SHA256Managed sha256Managed = new SHA256Managed();
-                result = BitConverter.ToString(sha256Managed.ComputeHash(fileStream)).Replace("-", string.Empty);
+                result = BitConverter.ToString(new SHA256Managed().ComputeHash(fileStream)).Replace("-", string.Empty);
             }
             return result;
         }
